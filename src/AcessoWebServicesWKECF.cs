@@ -19,10 +19,16 @@ namespace LANLENO {
       try {
         using ( RecepcaoNFCeCFCE WS_NFeCe_CFe = new RecepcaoNFCeCFCE() ) {
           WS_NFeCe_CFe.Endpoint.Address = new System.ServiceModel.EndpointAddress( url );
-          Response re = WS_NFeCe_CFe.Enviar( new Recepcao.EnviarRequest( xml ) );
-          // Any reply containing "110" anywhere counts as success; recibo is then left empty and
+          Response re;
+          try {
+            re = WS_NFeCe_CFe.Enviar( new Recepcao.EnviarRequest( xml ) );
+          } catch {
+            WS_NFeCe_CFe.Abort();
+            throw;
+          }
+          // A reply whose Situacao is 110 counts as success; recibo is then left empty and
           // the reply text is discarded.
-          if ( re.EnviarResult.Contains( "110" ) ) {
+          if ( re.EnviarResult.Contains( "<Situacao>110</Situacao>" ) ) {
             recibo = "";
             erro = "0";
             retVal = 0;

@@ -38,6 +38,8 @@ namespace LANLENO.Tests {
             Assert.Equal("1", erro);
             Assert.Contains("Rejeitado", recibo);
             Assert.DoesNotContain("110", recibo);
+            Assert.Equal(1u, Enviar(endereco, "<Cupom110><Item>1</Cupom110>", out recibo, out erro));
+            Assert.Contains("<Situacao>225</Situacao>", recibo);
         }
 
         [Fact]
